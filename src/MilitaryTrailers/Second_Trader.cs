@@ -9,6 +9,23 @@ namespace MilitaryTrailer
 {
     internal partial class Second_Trader : Script
     {
+        MenuPool modMenuPool = new MenuPool();
+        UIMenu vehicleMenu = new UIMenu("Military Trailer", "Vehicles");
+
+        public Second_Trader()
+        {
+            modMenuPool.Add(vehicleMenu);
+            SetupVehicles();
+            Tick += (sender, e) => modMenuPool.ProcessMenus();
+            KeyDown += (sender, e) =>
+            {
+                if (e.KeyCode == Keys.F11 && (vehicleMenu.Visible || !modMenuPool.IsAnyMenuOpen()))
+                {
+                    vehicleMenu.Visible = !vehicleMenu.Visible;
+                }
+            };
+        }
+
         private void SetupVehicles()
         {
             //setup submenus 
