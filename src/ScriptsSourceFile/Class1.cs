@@ -1059,6 +1059,19 @@ namespace MilitaryTrailer
                         GTA.UI.Notify("Agent 14: you do not have enought money to purchase this Weapon!");
                     }
                 }
+                if (item == mk2smgflash)
+                {
+                    if (Game.Player.Money > 7500)
+                    {
+                        Game.Player.Money = Game.Player.Money - 7500;
+                        Function.Call(Hash.ADD_WEAPON_COMPONENT_TO_PED, Game.Player.Character, 2024373456, 0x7BC4CDDC); //flashlight
+                        GTA.UI.Notify("Agent 14: Have fun with your new toy");
+                    }
+                    else
+                    {
+                        GTA.UI.Notify("Agent 14: you do not have enought money to purchase this Weapon!");
+                    }
+                }
                 if (item == mk2smgsight1)
                 {
                     if (Game.Player.Money > 15200)
