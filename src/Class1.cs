@@ -202,10 +202,10 @@ namespace MilitaryTrailer
 				}
 				if (item == insurgentpickup)
 				{
-					if (Game.Player.Money > 695000) 
+					if (Game.Player.Money > 645000) 
                     { 
 					World.CreateVehicle((Model)VehicleHash.Insurgent2, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
-					Game.Player.Money -=695000;
+					Game.Player.Money -=645000;
 						UI.Notify("Agent 14: Have fun with your new toy");
 					} 
                    
@@ -308,8 +308,8 @@ namespace MilitaryTrailer
 				}
 				if (item == apcC)
 				{
-					if (Game.Player.Money > 2350000) { World.CreateVehicle(new Model(562680400), Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
-					Game.Player.Money -=2350000;
+					if (Game.Player.Money > 2325000) { World.CreateVehicle(new Model(562680400), Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
+					Game.Player.Money -=2325000;
 						UI.Notify("Agent 14: Have fun with your new toy");
 					} 
                    
@@ -556,8 +556,8 @@ namespace MilitaryTrailer
 				}
 				if (item == Sparrow)
 				{
-					if (Game.Player.Money > 1850000) { World.CreateVehicle(new Model(-726768679), Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
-					Game.Player.Money -=1850000;
+					if (Game.Player.Money > 1815000) { World.CreateVehicle(new Model(-726768679), Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
+					Game.Player.Money -=1815000;
 						UI.Notify("Agent 14: Have fun with your new toy");
 					} 
                    

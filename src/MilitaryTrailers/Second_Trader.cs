@@ -340,10 +340,10 @@ namespace MilitaryTrailer
                 #region Insurgent Pickup
                 if (item == insurgentPickup)
                 {
-                    if (Game.Player.Money > 695000)
+                    if (Game.Player.Money > 645000)
                     {
                         World.CreateVehicle(VehicleHash.Insurgent2, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
-                        Game.Player.Money = Game.Player.Money - 695000;
+                        Game.Player.Money = Game.Player.Money - 645000;
                         UI.Notify("Agent 14: Have fun with your new toy");
                     }
                     else
@@ -490,10 +490,10 @@ namespace MilitaryTrailer
                 #region APC
                 if (item == APC)
                 {
-                    if (Game.Player.Money > 2350000)
+                    if (Game.Player.Money > 2325000)
                     {
                         World.CreateVehicle(new Model(562680400), Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
-                        Game.Player.Money = Game.Player.Money - 2350000;
+                        Game.Player.Money = Game.Player.Money - 2325000;
                         UI.Notify("Agent 14: Have fun with your new toy");
                     }
                     else
@@ -856,10 +856,10 @@ namespace MilitaryTrailer
                 #region Sea Sparrow
                 if (item == Sparrow)
                 {
-                    if (Game.Player.Money > 1850000)
+                    if (Game.Player.Money > 1815000)
                     {
                         World.CreateVehicle(new Model(-726768679), Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
-                        Game.Player.Money = Game.Player.Money - 1850000;
+                        Game.Player.Money = Game.Player.Money - 1815000;
                         UI.Notify("Agent 14: Have fun with your new toy");
                     }
                     else

@@ -867,9 +867,9 @@ namespace MilitaryTrailer
                 }
                 if (item == mk2carbineClip6)
                 {
-                    if (Game.Player.Money > 76000)
+                    if (Game.Player.Money > 76200)
                     {
-                        Game.Player.Money = Game.Player.Money - 76000;
+                        Game.Player.Money = Game.Player.Money - 76200;
                         Function.Call(Hash.ADD_WEAPON_COMPONENT_TO_PED, Game.Player.Character, 4208062921, 0x44032F11); //Full Metal Jacket
                         Function.Call(Hash.ADD_AMMO_TO_PED, Game.Player.Character, 4208062921, 1000);
                         GTA.UI.Notify("Agent 14: Have fun with your new toy");
@@ -1005,9 +1005,9 @@ namespace MilitaryTrailer
                 }
                 if (item == mk2smgClip2)
                 {
-                    if (Game.Player.Money > 32850)
+                    if (Game.Player.Money > 28600)
                     {
-                        Game.Player.Money = Game.Player.Money - 32850;
+                        Game.Player.Money = Game.Player.Money - 28600;
                         Function.Call(Hash.ADD_WEAPON_COMPONENT_TO_PED, Game.Player.Character, 2024373456, 0x7FEA36EC); //Tracer Rounds
                         Function.Call(Hash.ADD_AMMO_TO_PED, Game.Player.Character, 2024373456, 1000);
                         GTA.UI.Notify("Agent 14: Have fun with your new toy");
@@ -1119,7 +1119,7 @@ namespace MilitaryTrailer
                     if (Game.Player.Money > 34500)
                     {
                         Game.Player.Money = Game.Player.Money - 34500;
-                        Function.Call(Hash.ADD_WEAPON_COMPONENT_TO_PED, Game.Player.Character, 2024373456, 0x3DECC7DA); //supp
+                        Function.Call(Hash.ADD_WEAPON_COMPONENT_TO_PED, Game.Player.Character, 2024373456, 0xC304849A); //supp
                         Function.Call(Hash.ADD_AMMO_TO_PED, Game.Player.Character, 2024373456, 1000);
                         GTA.UI.Notify("Agent 14: Have fun with your new toy");
                     }
@@ -1390,9 +1390,9 @@ namespace MilitaryTrailer
                 }
                 if (item == mk2pistolClip2)
                 {
-                    if (Game.Player.Money > 28600)
+                    if (Game.Player.Money > 32850)
                     {
-                        Game.Player.Money = Game.Player.Money - 28600;
+                        Game.Player.Money = Game.Player.Money - 32850;
                         Function.Call(Hash.ADD_WEAPON_COMPONENT_TO_PED, Game.Player.Character, 3219281620, 0x25CAAEAF); // tracer Clip
                         Function.Call(Hash.ADD_AMMO_TO_PED, Game.Player.Character, 3219281620, 1000);
                         GTA.UI.Notify("Agent 14: Have fun with your new toy");
@@ -1432,9 +1432,9 @@ namespace MilitaryTrailer
                 }
                 if (item == mk2pistolClip5)
                 {
-                    if (Game.Player.Money > 39650)
+                    if (Game.Player.Money > 52000)
                     {
-                        Game.Player.Money = Game.Player.Money - 39650;
+                        Game.Player.Money = Game.Player.Money - 52000;
                         Function.Call(Hash.ADD_WEAPON_COMPONENT_TO_PED, Game.Player.Character, 3219281620, 0x4F37DF2A); // Full metal jacket
                         Function.Call(Hash.ADD_AMMO_TO_PED, Game.Player.Character, 3219281620, 1000);
                         GTA.UI.Notify("Agent 14: Have fun with your new toy");
@@ -1449,7 +1449,7 @@ namespace MilitaryTrailer
                     if (Game.Player.Money > 7500)
                     {
                         Game.Player.Money = Game.Player.Money - 7500;
-                        Function.Call(Hash.ADD_WEAPON_COMPONENT_TO_PED, Game.Player.Character, 3219281620, 0x8ED4BB70); // fl;
+                        Function.Call(Hash.ADD_WEAPON_COMPONENT_TO_PED, Game.Player.Character, 3219281620, 0x43FD595B); // fl;
                         Function.Call(Hash.ADD_AMMO_TO_PED, Game.Player.Character, 3219281620, 1000);
                         GTA.UI.Notify("Agent 14: Have fun with your new toy");
                     }
@@ -1508,9 +1508,9 @@ namespace MilitaryTrailer
             {
                 if (item == mk2Shotgunclip4)
                 {
-                    if (Game.Player.Money > 145000)
+                    if (Game.Player.Money > 145850)
                     {
-                        Game.Player.Money = Game.Player.Money - 145000;
+                        Game.Player.Money = Game.Player.Money - 145850;
                         Function.Call(Hash.ADD_WEAPON_COMPONENT_TO_PED, Game.Player.Character, 1432025498, 0x3BE4465D); //Explosive shells
                         Function.Call(Hash.ADD_AMMO_TO_PED, Game.Player.Character, 1432025498, 1000);
                         GTA.UI.Notify("Agent 14: Have fun with your new toy");
@@ -1603,9 +1603,9 @@ namespace MilitaryTrailer
                 }
                 if (item == mk2Shotgunsights)
                 {
-                    if (Game.Player.Money > 29320)
+                    if (Game.Player.Money > 29260)
                     {
-                        Game.Player.Money = Game.Player.Money - 29320;
+                        Game.Player.Money = Game.Player.Money - 29260;
                         Function.Call(Hash.ADD_WEAPON_COMPONENT_TO_PED, Game.Player.Character, 1432025498, 0x420FD713); //holographic sight
                         GTA.UI.Notify("Agent 14: Have fun with your new toy");
                     }
@@ -1674,9 +1674,9 @@ namespace MilitaryTrailer
             {
                 if (item == mk2Snspistol)
                 {
-                    if (Game.Player.Money > 45000)
+                    if (Game.Player.Money > 35000)
                     {
-                        Game.Player.Money = Game.Player.Money - 45000;
+                        Game.Player.Money = Game.Player.Money - 35000;
                         Function.Call(Hash.GIVE_WEAPON_TO_PED, Game.Player.Character, -2009644972, 999999, true, true);
                         GTA.UI.Notify("Agent 14: Have fun with your new toy");
                     }
@@ -1830,9 +1830,9 @@ namespace MilitaryTrailer
             {
                 if (item == mk2Revolver)
                 {
-                    if (Game.Player.Money > 85000)
+                    if (Game.Player.Money > 35000)
                     {
-                        Game.Player.Money = Game.Player.Money - 85000;
+                        Game.Player.Money = Game.Player.Money - 35000;
                         Function.Call(Hash.GIVE_WEAPON_TO_PED, Game.Player.Character, -879347409, 999999, true, true);
                         GTA.UI.Notify("Agent 14: Have fun with your new toy");
                     }
@@ -2370,9 +2370,9 @@ namespace MilitaryTrailer
             {
                 if (item == mk2marksman)
                 {
-                    if (Game.Player.Money > 60000)
+                    if (Game.Player.Money > 80000)
                     {
-                        Game.Player.Money = Game.Player.Money - 60000;
+                        Game.Player.Money = Game.Player.Money - 80000;
                         Function.Call(Hash.GIVE_WEAPON_TO_PED, Game.Player.Character, 1785463520, 999999, true, true);
                         GTA.UI.Notify("Agent 14: Have fun with your new toy");
                     }

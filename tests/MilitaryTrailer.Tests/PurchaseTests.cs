@@ -48,6 +48,11 @@ namespace MilitaryTrailer.Tests
             }
         }
 
+        protected static string Down(int times)
+        {
+            return string.Join(" ", Enumerable.Repeat("down", times));
+        }
+
         protected void AssertOneVehicle(int model, Vector3 position)
         {
             Vehicle vehicle = Assert.Single(World.GetAllVehicles());
@@ -86,6 +91,13 @@ namespace MilitaryTrailer.Tests
             Assert.Equal(400000, Game.Player.Money);
             AssertOneVehicle(-1860900134, new Vector3(0, 25, 0));
             Assert.Contains(Bought, Screen);
+
+            Game.Player.Money = 645001;
+            Type("up enter");
+            Assert.Equal(1, Game.Player.Money);
+            Game.Player.Money = 2325001;
+            Type(Down(11) + " enter");
+            Assert.Equal(1, Game.Player.Money);
         }
 
         [Fact]
@@ -98,6 +110,10 @@ namespace MilitaryTrailer.Tests
             Assert.Equal(250000, Game.Player.Money);
             AssertOneVehicle(788747387, new Vector3(0, 25, 0));
             Assert.Contains(Bought, Screen);
+
+            Game.Player.Money = 1815001;
+            Type(Down(18) + " enter");
+            Assert.Equal(1, Game.Player.Money);
         }
 
         [Fact]
@@ -122,6 +138,14 @@ namespace MilitaryTrailer.Tests
             Assert.Equal(25000, Game.Player.Money);
             Assert.Equal(999999, Player.Weapons[PumpShotgunMk2].Ammo);
             Assert.Contains(Bought, Screen);
+
+            Game.Player.Money = 35001;
+            Type("back down enter enter");
+            Assert.Equal(1, Game.Player.Money);
+            Game.Player.Money = 35001;
+            Type("back down enter enter");
+            Assert.Equal(1, Game.Player.Money);
+            Assert.Equal(3, Player.Weapons.Count);
         }
 
         [Fact]
@@ -134,6 +158,12 @@ namespace MilitaryTrailer.Tests
             Assert.Equal(200000 - 75000 - 45860, Game.Player.Money);
             Assert.Equal(new uint[] { 0xAC42DF71 }, Player.Weapons[PumpShotgunMk2].Components);
             Assert.Equal(2, Screen.Split('\n').Count(l => l.Contains(Bought)));
+
+            Game.Player.Money = 1000000;
+            Type("back " + Down(7) + " enter enter " + Down(10) + " enter down enter");
+            Assert.Equal(new uint[] { 0x3DECC7DA, 0xC304849A }, Player.Weapons[2024373456].Components);
+            Type("back up enter enter " + Down(7) + " enter down enter");
+            Assert.Equal(new uint[] { 0x8ED4BB70, 0x43FD595B }, Player.Weapons[3219281620].Components);
         }
 
         [Fact]
@@ -194,6 +224,16 @@ namespace MilitaryTrailer.Tests
             Assert.Equal(400000, Game.Player.Money);
             AssertOneVehicle(-1860900134, new Vector3(-75, 10, 2));
             Assert.Contains(Bought, Screen);
+
+            Game.Player.Money = 645001;
+            Type("up enter");
+            Assert.Equal(1, Game.Player.Money);
+            Game.Player.Money = 2325001;
+            Type(Down(11) + " enter");
+            Assert.Equal(1, Game.Player.Money);
+            Game.Player.Money = 1815001;
+            Type("back down enter " + Down(20) + " enter");
+            Assert.Equal(1, Game.Player.Money);
         }
     }
 }
