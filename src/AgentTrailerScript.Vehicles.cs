@@ -33,22 +33,22 @@ namespace MilitaryTrailer
 			var insurgentpickup = new UIMenuItem("Insurgent Pickup: $645,000");Armed.AddItem(insurgentpickup);
 			var insurgent = new UIMenuItem("Insurgent : $600,000");Armed.AddItem(insurgent);
 			var akuruma = new UIMenuItem("Armoured Kuruma : $525,000");Armed.AddItem(akuruma);
-			var nightsharkk = new UIMenuItem("Nightshark : $1,245,000");Armed.AddItem(nightsharkk);
+			var nightshark = new UIMenuItem("Nightshark : $1,245,000");Armed.AddItem(nightshark);
 			var rhino = new UIMenuItem("Rhino : $3,000,000");Armed.AddItem(rhino);
 			var chernobog = new UIMenuItem("Chernobog : $2,490,000");Armed.AddItem(chernobog);
 			var barrage = new UIMenuItem("Barrage : $1,595,000");Armed.AddItem(barrage);
-			var boxvilled = new UIMenuItem("Armoured Boxville : $2,200,000");Armed.AddItem(boxvilled);
-			var technicalc = new UIMenuItem("Technical : $950,000");Armed.AddItem(technicalc);
-			var technicalquality = new UIMenuItem("Technical Aqua : $1,120,000");Armed.AddItem(technicalquality);
-			var technicalcu = new UIMenuItem("Technical Custom: $1,200,000");Armed.AddItem(technicalcu);
-			var apcC = new UIMenuItem("APC: $2,325,000");Armed.AddItem(apcC);
-			var halfC = new UIMenuItem("Half Track: $1,695,000");Armed.AddItem(halfC);
+			var boxville = new UIMenuItem("Armoured Boxville : $2,200,000");Armed.AddItem(boxville);
+			var technical = new UIMenuItem("Technical : $950,000");Armed.AddItem(technical);
+			var technicalAqua = new UIMenuItem("Technical Aqua : $1,120,000");Armed.AddItem(technicalAqua);
+			var technicalCustom = new UIMenuItem("Technical Custom: $1,200,000");Armed.AddItem(technicalCustom);
+			var apc = new UIMenuItem("APC: $2,325,000");Armed.AddItem(apc);
+			var halfTrack = new UIMenuItem("Half Track: $1,695,000");Armed.AddItem(halfTrack);
 			var Khanjali = new UIMenuItem("TM-02 Khanjali: $2,895,000 ");Armed.AddItem(Khanjali);
 			/*airbase*/
 			var Valkyrie = new UIMenuItem("Valkyrie : $2,850,000");Airbasevehicles.AddItem(Valkyrie);
 			var Savage = new UIMenuItem("Savage: $1,950,000");Airbasevehicles.AddItem(Savage);
 			var Buzzard = new UIMenuItem("Buzzard: $1,750,000");Airbasevehicles.AddItem(Buzzard);
-			var Saberturbo = new UIMenuItem("FH-1 Hunter : $3,100,000");Airbasevehicles.AddItem(Saberturbo);
+			var hunter = new UIMenuItem("FH-1 Hunter : $3,100,000");Airbasevehicles.AddItem(hunter);
 			var Akula = new UIMenuItem("Akula : $2,785,000");Airbasevehicles.AddItem(Akula);
 			var Molatok = new UIMenuItem("V-65 Molatok : $3,600,000");Airbasevehicles.AddItem(Molatok);
 			var Lazer = new UIMenuItem("P-996 LAZER : $6,500,000");Airbasevehicles.AddItem(Lazer);
@@ -56,7 +56,7 @@ namespace MilitaryTrailer
 			var pyro = new UIMenuItem("Pyro : $3,350,000 ");Airbasevehicles.AddItem(pyro);
 			var Bombushka = new UIMenuItem("RM-10 Bombushka : $4,450,000 ");Airbasevehicles.AddItem(Bombushka);
 			var Titan = new UIMenuItem("Titan : $2,000,000 ");Airbasevehicles.AddItem(Titan);
-			var starlinig = new UIMenuItem("LF-22 Starling : $2,750,000 ");Airbasevehicles.AddItem(starlinig);
+			var starling = new UIMenuItem("LF-22 Starling : $2,750,000 ");Airbasevehicles.AddItem(starling);
 			var nokota = new UIMenuItem("P-45 Nokota : $1,995,000 ");Airbasevehicles.AddItem(nokota);
 			var Havok = new UIMenuItem("Havok : $1,730,000 ");Airbasevehicles.AddItem(Havok);
 			var Avengerjet = new UIMenuItem("Avenger : $3,450,000 ");Airbasevehicles.AddItem(Avengerjet);
@@ -66,7 +66,7 @@ namespace MilitaryTrailer
 			var Volatol = new UIMenuItem("Volatol : $2,800,000  ");Airbasevehicles.AddItem(Volatol);
 			var Thrusterjet = new UIMenuItem("Thruster : $2,750,000  ");Airbasevehicles.AddItem(Thrusterjet);
 			var Sparrow = new UIMenuItem("Sea Sparrow : $1,815,000  ");Airbasevehicles.AddItem(Sparrow);
-			var Gb200 = new UIMenuItem("Annihilator : $1,825,000");Airbasevehicles.AddItem(Gb200);
+			var annihilator = new UIMenuItem("Annihilator : $1,825,000");Airbasevehicles.AddItem(annihilator);
            
             /*miss*/
 
@@ -225,7 +225,7 @@ namespace MilitaryTrailer
 					else { UI.Notify("Agent 14: you do not have enought money to purchase this vehicle!"); }
 					
 				}
-				if (item == nightsharkk)
+				if (item == nightshark)
 				{
 					if (Game.Player.Money > 1245000) 
                     { World.CreateVehicle(new Model(433954513), Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
@@ -266,7 +266,7 @@ namespace MilitaryTrailer
 					else { UI.Notify("Agent 14: you do not have enought money to purchase this vehicle!"); }
 					
 				}
-				if (item == boxvilled)
+				if (item == boxville)
 				{
 					if (Game.Player.Money > 2200000) { World.CreateVehicle(new Model(682434785), Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
 					Game.Player.Money -=2200000;
@@ -276,7 +276,7 @@ namespace MilitaryTrailer
 					else { UI.Notify("Agent 14: you do not have enought money to purchase this vehicle!"); }
 					
 				}
-				if (item == technicalc)
+				if (item == technical)
 				{
 					if (Game.Player.Money > 950000) { World.CreateVehicle(new Model(-2096818938), Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
 					Game.Player.Money -=950000;
@@ -286,7 +286,7 @@ namespace MilitaryTrailer
 					else { UI.Notify("Agent 14: you do not have enought money to purchase this vehicle!"); }
 					
 				}
-				if (item == technicalquality)
+				if (item == technicalAqua)
 				{
 					if (Game.Player.Money > 1120000) { World.CreateVehicle(new Model(1180875963), Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
 					Game.Player.Money -=1120000;
@@ -296,7 +296,7 @@ namespace MilitaryTrailer
 					else { UI.Notify("Agent 14: you do not have enought money to purchase this vehicle!"); }
 					
 				}
-				if (item == technicalcu)
+				if (item == technicalCustom)
 				{
 					if (Game.Player.Money > 1200000) { World.CreateVehicle(new Model(1356124575), Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
 					Game.Player.Money -=1200000;
@@ -306,7 +306,7 @@ namespace MilitaryTrailer
 					else { UI.Notify("Agent 14: you do not have enought money to purchase this vehicle!"); }
 					
 				}
-				if (item == apcC)
+				if (item == apc)
 				{
 					if (Game.Player.Money > 2325000) { World.CreateVehicle(new Model(562680400), Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
 					Game.Player.Money -=2325000;
@@ -316,7 +316,7 @@ namespace MilitaryTrailer
 					else { UI.Notify("Agent 14: you do not have enought money to purchase this vehicle!"); }
 					
 				}
-				if (item == halfC)
+				if (item == halfTrack)
 				{
 					if (Game.Player.Money > 1695000) { World.CreateVehicle(new Model(-32236122), Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
 					Game.Player.Money -=1695000;
@@ -381,7 +381,7 @@ namespace MilitaryTrailer
 					else { UI.Notify("Agent 14: you do not have enought money to purchase this vehicle!"); }
 					
 				}
-				if (item == Saberturbo)
+				if (item == hunter)
 				{
 					if (Game.Player.Money > 3100000) { World.CreateVehicle(new Model(-42959138), Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
 					Game.Player.Money -=3100000;
@@ -391,7 +391,7 @@ namespace MilitaryTrailer
 					else { UI.Notify("Agent 14: you do not have enought money to purchase this vehicle!"); }
 					
 				}
-				if (item == Gb200)
+				if (item == annihilator)
 				{
 					if (Game.Player.Money > 1825000) { World.CreateVehicle((Model)VehicleHash.Annihilator, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
 					Game.Player.Money -=1825000;
@@ -464,7 +464,7 @@ namespace MilitaryTrailer
 					else { UI.Notify("Agent 14: you do not have enought money to purchase this vehicle!"); }
 					
 				}
-				if (item == starlinig)
+				if (item == starling)
 				{
 					if (Game.Player.Money > 2750000) { World.CreateVehicle(new Model(-1700874274), Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
 					Game.Player.Money -=2750000;

@@ -72,8 +72,8 @@ namespace MilitaryTrailer
             UIMenuItem Kuruma = new UIMenuItem("Armoured Kuruma : $525,000");
             armored.AddItem(Kuruma);
 
-            UIMenuItem kightshark = new UIMenuItem("Nightshark : $1,245,000");
-            armored.AddItem(kightshark);
+            UIMenuItem nightshark = new UIMenuItem("Nightshark : $1,245,000");
+            armored.AddItem(nightshark);
 
             UIMenuItem Rhino = new UIMenuItem("Rhino : $3,000,000");
             armored.AddItem(Rhino);
@@ -171,8 +171,8 @@ namespace MilitaryTrailer
             UIMenuItem Sparrow = new UIMenuItem("Sea Sparrow : $1,815,000  ");
             air.AddItem(Sparrow);
 
-            UIMenuItem annhilator = new UIMenuItem("Annihilator : $1,825,000");
-            air.AddItem(annhilator);
+            UIMenuItem annihilator = new UIMenuItem("Annihilator : $1,825,000");
+            air.AddItem(annihilator);
 
             //misc
             UIMenuItem AATrailer = new UIMenuItem("AA Trailer : $1,400,000");
@@ -368,7 +368,7 @@ namespace MilitaryTrailer
                 }
                 #endregion
                 #region Nightshark
-                if (item == kightshark)
+                if (item == nightshark)
                 {
                     if (Game.Player.Money > 1245000)
                     {
@@ -614,7 +614,7 @@ namespace MilitaryTrailer
                 }
                 #endregion
                 #region Annihilator
-                if (item == annhilator)
+                if (item == annihilator)
                 {
                     if (Game.Player.Money > 1825000)
                     {
