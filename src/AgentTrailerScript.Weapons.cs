@@ -322,17 +322,17 @@ namespace MilitaryTrailer
             var mk2ARClip6 = new UIMenuItem("Full Metal Jacket Rounds  : $73,000");
             MK2AssaultRifle.AddItem(mk2ARClip6);
 
-            var mk2ARClipFlash = new UIMenuItem("Flashlight : $10,500");
-            MK2AssaultRifle.AddItem(mk2ARClipFlash);
-            var mk2ARClipSight1 = new UIMenuItem("Holographic Sight : $19,600");
-            MK2AssaultRifle.AddItem(mk2ARClipSight1);
-            var mk2ARClipSight2 = new UIMenuItem("Small Scope : $23,730");
-            MK2AssaultRifle.AddItem(mk2ARClipSight2);
-            var mk2ARClipSight3 = new UIMenuItem("Large Scope : $33,000");
-            MK2AssaultRifle.AddItem(mk2ARClipSight3);
+            var mk2ARFlash = new UIMenuItem("Flashlight : $10,500");
+            MK2AssaultRifle.AddItem(mk2ARFlash);
+            var mk2ARSight1 = new UIMenuItem("Holographic Sight : $19,600");
+            MK2AssaultRifle.AddItem(mk2ARSight1);
+            var mk2ARSight2 = new UIMenuItem("Small Scope : $23,730");
+            MK2AssaultRifle.AddItem(mk2ARSight2);
+            var mk2ARSight3 = new UIMenuItem("Large Scope : $33,000");
+            MK2AssaultRifle.AddItem(mk2ARSight3);
 
-            var mk2ARClipGrip = new UIMenuItem("Grip : $14,000");
-            MK2AssaultRifle.AddItem(mk2ARClipGrip);
+            var mk2ARGrip = new UIMenuItem("Grip : $14,000");
+            MK2AssaultRifle.AddItem(mk2ARGrip);
             var mk2ARsuppressor = new UIMenuItem("Suppressor : $40,250");
             MK2AssaultRifle.AddItem(mk2ARsuppressor);
             //@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@ MK2 LMG @@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@
@@ -1262,7 +1262,7 @@ namespace MilitaryTrailer
                         GTA.UI.Notify("Agent 14: you do not have enought money to purchase this Weapon!");
                     }
                 }
-                if (item == mk2ARClipFlash)
+                if (item == mk2ARFlash)
                 {
                     if (Game.Player.Money > 10500)
                     {
@@ -1275,7 +1275,7 @@ namespace MilitaryTrailer
                         GTA.UI.Notify("Agent 14: you do not have enought money to purchase this Weapon!");
                     }
                 }
-                if (item == mk2ARClipGrip)
+                if (item == mk2ARGrip)
                 {
                     if (Game.Player.Money > 14000)
                     {
@@ -1288,7 +1288,7 @@ namespace MilitaryTrailer
                         GTA.UI.Notify("Agent 14: you do not have enought money to purchase this Weapon!");
                     }
                 }
-                if (item == mk2ARClipSight1)
+                if (item == mk2ARSight1)
                 {
                     if (Game.Player.Money > 19600)
                     {
@@ -1301,7 +1301,7 @@ namespace MilitaryTrailer
                         GTA.UI.Notify("Agent 14: you do not have enought money to purchase this Weapon!");
                     }
                 }
-                if (item == mk2ARClipSight2)
+                if (item == mk2ARSight2)
                 {
                     if (Game.Player.Money > 23730)
                     {
@@ -1314,7 +1314,7 @@ namespace MilitaryTrailer
                         GTA.UI.Notify("Agent 14: you do not have enought money to purchase this Weapon!");
                     }
                 }
-                if (item == mk2ARClipSight3)
+                if (item == mk2ARSight3)
                 {
                     if (Game.Player.Money > 33000)
                     {
