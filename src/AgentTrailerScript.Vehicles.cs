@@ -192,7 +192,7 @@ namespace MilitaryTrailer
 				if (item == insurgent)
 				{
 					if (Game.Player.Money > 600000) { Game.Player.Money -=600000;
-					World.CreateVehicle((Model)VehicleHash.Insurgent, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
+					World.CreateVehicle(VehicleHash.Insurgent, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
 					UI.Notify("Agent 14: Have fun with your new toy");
 						
 					} 
@@ -204,7 +204,7 @@ namespace MilitaryTrailer
 				{
 					if (Game.Player.Money > 645000) 
                     { 
-					World.CreateVehicle((Model)VehicleHash.Insurgent2, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
+					World.CreateVehicle(VehicleHash.Insurgent2, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
 					Game.Player.Money -=645000;
 						UI.Notify("Agent 14: Have fun with your new toy");
 					} 
@@ -217,7 +217,7 @@ namespace MilitaryTrailer
 				{
 					if (Game.Player.Money > 525000) 
                     {
-					World.CreateVehicle((Model)VehicleHash.Kuruma2, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
+					World.CreateVehicle(VehicleHash.Kuruma2, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
 					Game.Player.Money -=525000;
 						UI.Notify("Agent 14: Have fun with your new toy");
 					} 
@@ -237,7 +237,7 @@ namespace MilitaryTrailer
 					
 				}				if (item == rhino)
 				{
-					if (Game.Player.Money > 3000000) { World.CreateVehicle((Model)VehicleHash.Rhino, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
+					if (Game.Player.Money > 3000000) { World.CreateVehicle(VehicleHash.Rhino, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
 					Game.Player.Money -=3000000;
 						UI.Notify("Agent 14: Have fun with your new toy");
 					} 
@@ -343,7 +343,7 @@ namespace MilitaryTrailer
 			{
 				if (item == Savage)
 				{
-					if (Game.Player.Money > 1950000) { World.CreateVehicle((Model)VehicleHash.Savage, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
+					if (Game.Player.Money > 1950000) { World.CreateVehicle(VehicleHash.Savage, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
 					Game.Player.Money -=1950000;
 						UI.Notify("Agent 14: Have fun with your new toy");
 					} 
@@ -353,7 +353,7 @@ namespace MilitaryTrailer
 				}
 				if (item == Valkyrie)
 				{
-					if (Game.Player.Money > 2850000) { World.CreateVehicle((Model)VehicleHash.Valkyrie, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
+					if (Game.Player.Money > 2850000) { World.CreateVehicle(VehicleHash.Valkyrie, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
 					Game.Player.Money -=2850000;
 						UI.Notify("Agent 14: Have fun with your new toy");
 					} 
@@ -363,7 +363,7 @@ namespace MilitaryTrailer
 				}
 				if (item == Buzzard)
 				{
-					if (Game.Player.Money > 1750000) { World.CreateVehicle((Model)VehicleHash.Buzzard, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
+					if (Game.Player.Money > 1750000) { World.CreateVehicle(VehicleHash.Buzzard, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
 					Game.Player.Money -=1750000;
 						UI.Notify("Agent 14: Have fun with your new toy");
 					} 
@@ -393,7 +393,7 @@ namespace MilitaryTrailer
 				}
 				if (item == annihilator)
 				{
-					if (Game.Player.Money > 1825000) { World.CreateVehicle((Model)VehicleHash.Annihilator, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
+					if (Game.Player.Money > 1825000) { World.CreateVehicle(VehicleHash.Annihilator, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
 					Game.Player.Money -=1825000;
 						UI.Notify("Agent 14: Have fun with your new toy");
 					} 
@@ -413,7 +413,7 @@ namespace MilitaryTrailer
 				}
 				if (item == Lazer)
 				{
-					if (Game.Player.Money > 6500000) { World.CreateVehicle((Model)VehicleHash.Lazer, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
+					if (Game.Player.Money > 6500000) { World.CreateVehicle(VehicleHash.Lazer, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
 					Game.Player.Money -=6500000;
 						UI.Notify("Agent 14: Have fun with your new toy");
 					} 
@@ -423,7 +423,7 @@ namespace MilitaryTrailer
 				}
 				if (item == hydra)
 				{
-					if (Game.Player.Money > 3000000) { World.CreateVehicle((Model)VehicleHash.Hydra, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
+					if (Game.Player.Money > 3000000) { World.CreateVehicle(VehicleHash.Hydra, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
 					Game.Player.Money -=3000000;
 						UI.Notify("Agent 14: Have fun with your new toy");
 					} 
@@ -456,7 +456,7 @@ namespace MilitaryTrailer
 
 				if (item == Titan)
 				{
-					if (Game.Player.Money > 2000000) { World.CreateVehicle((Model)VehicleHash.Titan, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
+					if (Game.Player.Money > 2000000) { World.CreateVehicle(VehicleHash.Titan, Game.Player.Character.GetOffsetInWorldCoords(new Vector3(0, 25, 0)));
 					Game.Player.Money -=2000000;
 						UI.Notify("Agent 14: Have fun with your new toy");
 					} 
